@@ -31,7 +31,8 @@ namespace PelvoBex
 
         public double Variance(List<double> sequence)
         {
-            return 0;
+            double mean = Mean(sequence);
+            return Mean(sequence.ConvertAll((num) => (num - mean) * (num - mean)));
         }
 
         public double Sum(List<double> sequence)

@@ -9,11 +9,12 @@ namespace PelvoBex.Tests
         private readonly NumericAlgorithm algorithm = new NumericAlgorithm();
 
         [Fact]
-        public void SumAndMeanOfAList()
+        public void SumMeanAndVarianceOfAList()
         {
             List<double> sequence = new List<double> { 2, 4, 4, 4, 5, 5, 7, 9 };
             Assert.Equal(40, algorithm.Sum(sequence));
             Assert.Equal(5, algorithm.Mean(sequence));
+            Assert.Equal(4, algorithm.Variance(sequence));
         }
 
         [Fact]
