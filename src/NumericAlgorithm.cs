@@ -23,8 +23,8 @@ namespace PelvoBex
 
             // Sorts the caller's list in place, so the caller sees its order changed.
             sequence.Sort();
-            // For an even count this picks the upper of the two middle values, e.g. four items
-            // give index 2.
+            if (sequence.Count % 2 == 0)
+                return (sequence[sequence.Count / 2 - 1] + sequence[sequence.Count / 2]) / 2;
             return sequence[sequence.Count / 2];
 
         }

@@ -18,10 +18,19 @@ namespace PelvoBex.Tests
         }
 
         [Fact]
+        public void MedianOfOddAndEvenCounts()
+        {
+            Assert.Equal(3, algorithm.Median(new List<double> { 5, 3, 1 }));
+            Assert.Equal(2.5, algorithm.Median(new List<double> { 4, 1, 3, 2 }));
+        }
+
+        [Fact]
         public void EmptyAndNullLists()
         {
             Assert.Equal(0, algorithm.Mean(new List<double>()));
+            Assert.Equal(0, algorithm.Median(new List<double>()));
             Assert.Throws<ArgumentNullException>(() => algorithm.Sum(null));
+            Assert.Throws<ArgumentNullException>(() => algorithm.Median(null));
         }
     }
 }
